@@ -3,7 +3,6 @@
 using Xunit;
 
 public class ProgramTests {
-    // Fails when the tag check, the in-progress flag or the orbit's angle breaks.
     [Fact]
     public void OrbitsOnceThenOnlyThePlayerLoadsTheLevel() {
         var output = new StringWriter();
