@@ -9,9 +9,9 @@ public class NewRotateCamera : MonoBehaviour {
     public float rotationTime = 3.0f;
     public void Update() {
         // The flag blocks a second press from starting an overlapping rotation.
-        if (Input.GetKeyDown(KeyCode.Space) && !rotationInProgress) StartCoroutine(RotateCameraArond());
+        if (Input.GetKeyDown(KeyCode.Space) && !rotationInProgress) StartCoroutine(RotateCameraAround());
     }
-    public IEnumerator RotateCameraArond() {
+    public IEnumerator RotateCameraAround() {
         rotationInProgress = true;
         float targetTime = Time.time + rotationTime;
         // Degrees per second, e.g. 60 over 3 s gives 20°/s.
